@@ -1,0 +1,7 @@
+namespace Timberborn.GameSceneLoading
+{
+    public class GameSceneParameters
+    {
+        public bool NewGame { get; set; }
+    }
+}

@@ -1,0 +1,4 @@
+set -e
+test "$(dotnet run -- new)" = 1
+test "$(dotnet run)" = 0
+echo 2 passed, 0 failed
