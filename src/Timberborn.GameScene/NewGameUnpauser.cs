@@ -6,7 +6,7 @@ using Timberborn.TimeSystem;
 
 namespace Timberborn.GameScene
 {
-internal class NewGameUnpauser : ILoadableSingleton
+    internal class NewGameUnpauser : ILoadableSingleton
     {
         private readonly SpeedManager _speedManager;
 
